@@ -1,0 +1,602 @@
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Sunny.UI;
+
+namespace FFmpegFreeUI
+{
+    public partial class 界面_常规流程参数_V2 : UserControl
+    {
+        /// <summary>
+        /// Each property below wraps a backing field of the same name with an underscore. The
+        /// setter is marked MethodImplOptions.Synchronized, so assigning takes a lock on this
+        /// control instance for the length of the assignment. The getter is not marked and takes no
+        /// lock, so a read can run while another thread is setting.
+        /// </summary>
+        internal virtual UIComboBox UiComboBox输出目录
+        {
+            // This read has no synchronisation, so the lock on the setter never orders it against
+            // a concurrent assignment. Windows Forms controls must still only be touched from the
+            // thread that created them.
+            get { return _UiComboBox输出目录; }
+            // A Synchronized instance method locks on "this", the same object that lock(this) or
+            // Monitor on this control would use. Any other code that holds a lock on this panel
+            // instance will block this setter until it releases.
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiComboBox输出目录 = value; }
+        }
+
+        /// <summary>
+        /// The property is virtual, so a derived panel can override the getter or setter. It is
+        /// internal, so only code in this assembly can reach it.
+        /// </summary>
+        internal virtual Panel Panel74
+        {
+            // Replacing the control through the setter only changes which object the field refers
+            // to. It does not remove the old control from the Controls collection or add the new
+            // one, so layout and display are unaffected unless that is done separately.
+            get { return _Panel74; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel74 = value; }
+        }
+
+        internal virtual Panel Panel81
+        {
+            get { return _Panel81; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel81 = value; }
+        }
+
+        /// <summary>
+        /// Like every property here, this returns the field as it stands. It is null until the
+        /// field is first assigned.
+        /// </summary>
+        internal virtual RichTextBox RichTextBox1
+        {
+            get { return _RichTextBox1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _RichTextBox1 = value; }
+        }
+
+        internal virtual Label Label74
+        {
+            get { return _Label74; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label74 = value; }
+        }
+
+        internal virtual Label Label17
+        {
+            get { return _Label17; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label17 = value; }
+        }
+
+        internal virtual Panel Panel70
+        {
+            get { return _Panel70; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel70 = value; }
+        }
+
+        /// <summary>
+        /// The setter assigns nothing but the field. An event handler attached to the old instance
+        /// stays on it, and the new instance gets no handler through this assignment.
+        /// </summary>
+        internal virtual UIButton UiButton复制即时命令行显示
+        {
+            get { return _UiButton复制即时命令行显示; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiButton复制即时命令行显示 = value; }
+        }
+
+        internal virtual Label Label142
+        {
+            get { return _Label142; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label142 = value; }
+        }
+
+        internal virtual Label Label76
+        {
+            get { return _Label76; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label76 = value; }
+        }
+
+        internal virtual Label Label95
+        {
+            get { return _Label95; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label95 = value; }
+        }
+
+        /// <summary>
+        /// The preset load and save buttons and the refresh button further down follow the same
+        /// pattern. Swapping one of them through its property changes only the reference held by
+        /// this class.
+        /// </summary>
+        internal virtual UIButton UiButton读取预设
+        {
+            get { return _UiButton读取预设; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiButton读取预设 = value; }
+        }
+
+        internal virtual UIButton UiButton保存预设
+        {
+            get { return _UiButton保存预设; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiButton保存预设 = value; }
+        }
+
+        internal virtual Label Label126
+        {
+            get { return _Label126; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label126 = value; }
+        }
+
+        internal virtual Label Label127
+        {
+            get { return _Label127; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label127 = value; }
+        }
+
+        internal virtual Panel Panel71
+        {
+            get { return _Panel71; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel71 = value; }
+        }
+
+        /// <summary>
+        /// The three timestamp checkboxes (access, modify, create) are separate properties, each
+        /// with its own field. Setting one never affects the others.
+        /// </summary>
+        internal virtual UICheckBox UiCheckBox保留访问时间
+        {
+            get { return _UiCheckBox保留访问时间; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiCheckBox保留访问时间 = value; }
+        }
+
+        internal virtual UICheckBox UiCheckBox保留修改时间
+        {
+            get { return _UiCheckBox保留修改时间; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiCheckBox保留修改时间 = value; }
+        }
+
+        internal virtual UICheckBox UiCheckBox保留创建时间
+        {
+            get { return _UiCheckBox保留创建时间; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiCheckBox保留创建时间 = value; }
+        }
+
+        internal virtual Label Label128
+        {
+            get { return _Label128; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label128 = value; }
+        }
+
+        internal virtual Panel Panel77
+        {
+            get { return _Panel77; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel77 = value; }
+        }
+
+        internal virtual Label Label149
+        {
+            get { return _Label149; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label149 = value; }
+        }
+
+        internal virtual Label Label129
+        {
+            get { return _Label129; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label129 = value; }
+        }
+
+        internal virtual Panel Panel82
+        {
+            get { return _Panel82; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel82 = value; }
+        }
+
+        /// <summary>
+        /// Assigning a different ListView here keeps any column headers attached to the old one.
+        /// ColumnHeader1 is held in its own property and field and is not re-parented by this
+        /// setter.
+        /// </summary>
+        internal virtual ListView ListView2
+        {
+            get { return _ListView2; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _ListView2 = value; }
+        }
+
+        internal virtual Panel Panel84
+        {
+            get { return _Panel84; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel84 = value; }
+        }
+
+        internal virtual RichTextBox RichTextBox4
+        {
+            get { return _RichTextBox4; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _RichTextBox4 = value; }
+        }
+
+        internal virtual Label Label158
+        {
+            get { return _Label158; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label158 = value; }
+        }
+
+        internal virtual Panel Panel83
+        {
+            get { return _Panel83; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel83 = value; }
+        }
+
+        internal virtual RichTextBox RichTextBox3
+        {
+            get { return _RichTextBox3; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _RichTextBox3 = value; }
+        }
+
+        internal virtual Label Label157
+        {
+            get { return _Label157; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label157 = value; }
+        }
+
+        /// <summary>
+        /// ColumnHeader1 has its own backing field, independent of the ListView property. The two
+        /// references can point at objects that are not connected to each other.
+        /// </summary>
+        internal virtual ColumnHeader ColumnHeader1
+        {
+            get { return _ColumnHeader1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _ColumnHeader1 = value; }
+        }
+
+        internal virtual Label Label159
+        {
+            get { return _Label159; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label159 = value; }
+        }
+
+        internal virtual UIButton UiButton刷新预设列表
+        {
+            get { return _UiButton刷新预设列表; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiButton刷新预设列表 = value; }
+        }
+
+        internal virtual Panel Panel85
+        {
+            get { return _Panel85; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel85 = value; }
+        }
+
+        internal virtual Panel Panel89
+        {
+            get { return _Panel89; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel89 = value; }
+        }
+
+        internal virtual Label Label156
+        {
+            get { return _Label156; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label156 = value; }
+        }
+
+        internal virtual Panel Panel88
+        {
+            get { return _Panel88; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel88 = value; }
+        }
+
+        internal virtual Label Label130
+        {
+            get { return _Label130; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label130 = value; }
+        }
+
+        internal virtual Panel Panel87
+        {
+            get { return _Panel87; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel87 = value; }
+        }
+
+        internal virtual Label Label78
+        {
+            get { return _Label78; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label78 = value; }
+        }
+
+        internal virtual Panel Panel86
+        {
+            get { return _Panel86; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel86 = value; }
+        }
+
+        /// <summary>
+        /// The simple grading text boxes (brightness, gamma, saturation, contrast) are exposed as
+        /// UITextBox references only. Nothing in these accessors reads, parses or range-checks
+        /// their text.
+        /// </summary>
+        internal virtual UITextBox UiTextBox简易调色亮度
+        {
+            get { return _UiTextBox简易调色亮度; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiTextBox简易调色亮度 = value; }
+        }
+
+        internal virtual Label Label83
+        {
+            get { return _Label83; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label83 = value; }
+        }
+
+        internal virtual Label Label79
+        {
+            get { return _Label79; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label79 = value; }
+        }
+
+        internal virtual Panel Panel40
+        {
+            get { return _Panel40; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel40 = value; }
+        }
+
+        internal virtual Label Label81
+        {
+            get { return _Label81; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label81 = value; }
+        }
+
+        internal virtual Panel Panel41
+        {
+            get { return _Panel41; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel41 = value; }
+        }
+
+        /// <summary>
+        /// This combo box, like the tone mapping, handling mode, range, transfer, gamut and matrix
+        /// boxes below, is handed out as a plain reference. Nothing here reads or restricts the
+        /// selected item.
+        /// </summary>
+        internal virtual UIComboBox UiComboBox色彩空间滤镜选择
+        {
+            get { return _UiComboBox色彩空间滤镜选择; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiComboBox色彩空间滤镜选择 = value; }
+        }
+
+        internal virtual Label Label80
+        {
+            get { return _Label80; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label80 = value; }
+        }
+
+        internal virtual Label Label60
+        {
+            get { return _Label60; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label60 = value; }
+        }
+
+        internal virtual UITextBox UiTextBox简易调色伽马
+        {
+            get { return _UiTextBox简易调色伽马; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiTextBox简易调色伽马 = value; }
+        }
+
+        internal virtual UITextBox UiTextBox简易调色饱和度
+        {
+            get { return _UiTextBox简易调色饱和度; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiTextBox简易调色饱和度 = value; }
+        }
+
+        internal virtual UITextBox UiTextBox简易调色对比度
+        {
+            get { return _UiTextBox简易调色对比度; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiTextBox简易调色对比度 = value; }
+        }
+
+        internal virtual Label Label160
+        {
+            get { return _Label160; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label160 = value; }
+        }
+
+        internal virtual Panel Panel90
+        {
+            get { return _Panel90; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel90 = value; }
+        }
+
+        internal virtual Label Label59
+        {
+            get { return _Label59; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label59 = value; }
+        }
+
+        /// <summary>
+        /// The getter returns the stored reference with no copy, so callers act on the live control
+        /// instance.
+        /// </summary>
+        internal virtual UIComboBox UiComboBox色调映射算法
+        {
+            get { return _UiComboBox色调映射算法; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiComboBox色调映射算法 = value; }
+        }
+
+        internal virtual Panel Panel33
+        {
+            get { return _Panel33; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel33 = value; }
+        }
+
+        internal virtual Label Label61
+        {
+            get { return _Label61; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label61 = value; }
+        }
+
+        internal virtual UIComboBox UiComboBox色彩管理处理方式
+        {
+            get { return _UiComboBox色彩管理处理方式; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiComboBox色彩管理处理方式 = value; }
+        }
+
+        internal virtual Panel Panel32
+        {
+            get { return _Panel32; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel32 = value; }
+        }
+
+        internal virtual Label Label65
+        {
+            get { return _Label65; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label65 = value; }
+        }
+
+        internal virtual UIComboBox UiComboBox色彩范围
+        {
+            get { return _UiComboBox色彩范围; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiComboBox色彩范围 = value; }
+        }
+
+        internal virtual Panel Panel31
+        {
+            get { return _Panel31; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel31 = value; }
+        }
+
+        internal virtual Label Label64
+        {
+            get { return _Label64; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label64 = value; }
+        }
+
+        internal virtual UIComboBox UiComboBox传输特性
+        {
+            get { return _UiComboBox传输特性; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiComboBox传输特性 = value; }
+        }
+
+        internal virtual Panel Panel29
+        {
+            get { return _Panel29; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel29 = value; }
+        }
+
+        internal virtual Label Label63
+        {
+            get { return _Label63; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label63 = value; }
+        }
+
+        internal virtual UIComboBox UiComboBox色域
+        {
+            get { return _UiComboBox色域; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiComboBox色域 = value; }
+        }
+
+        internal virtual Panel Panel28
+        {
+            get { return _Panel28; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Panel28 = value; }
+        }
+
+        internal virtual Label Label62
+        {
+            get { return _Label62; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label62 = value; }
+        }
+
+        internal virtual UIComboBox UiComboBox矩阵系数
+        {
+            get { return _UiComboBox矩阵系数; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiComboBox矩阵系数 = value; }
+        }
+
+        /// <summary>
+        /// This setter uses the same instance lock as all the others on this control. Assignments
+        /// to different properties therefore run one at a time, not in parallel.
+        /// </summary>
+        internal virtual UIButton UiButton打开超分参数窗口
+        {
+            get { return _UiButton打开超分参数窗口; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _UiButton打开超分参数窗口 = value; }
+        }
+
+        /// <summary>
+        /// Last wrapper in the class. A new property added later should use the same shape, with an
+        /// unlocked getter and a Synchronized setter, if it is meant to behave the same way under
+        /// concurrent assignment.
+        /// </summary>
+        internal virtual Label Label82
+        {
+            get { return _Label82; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label82 = value; }
+        }
+    }
+}
