@@ -2,6 +2,75 @@ namespace FFmpegFreeUI
 {
     public partial class 界面_常规流程参数_V2 : global::System.Windows.Forms.UserControl
     {
+        private global::System.Windows.Forms.Label _Label161;
+        private global::System.Windows.Forms.Label _Label162;
+        private global::System.Windows.Forms.Label _Label15;
+        private global::System.Windows.Forms.Label _Label154;
+        private global::System.Windows.Forms.Label _Label108;
+        private global::System.Windows.Forms.Panel _Panel91;
+        private global::Sunny.UI.UICheckBox _UiCheckBox自动混流SRT;
+        private global::System.Windows.Forms.Label _Label164;
+        private global::Sunny.UI.UICheckBox _UiCheckBox自动混流SSA;
+        private global::Sunny.UI.UICheckBox _UiCheckBox自动混流ASS;
+        private global::System.Windows.Forms.Label _Label110;
+        private global::Sunny.UI.UICheckBox _UiCheckBox自动混流字幕转为movtext;
+        private global::System.Windows.Forms.Label _Label147;
+        private global::System.Windows.Forms.Label _Label165;
+        private global::Sunny.UI.UIComboBox _UiComboBox使用哪些文件的哪些内嵌字幕_如何操作;
+        private global::System.Windows.Forms.Label _Label168;
+        private global::Sunny.UI.UITextBox _UiTextBox使用哪些文件的哪些内嵌字幕;
+        private global::System.Windows.Forms.Label _Label166;
+        private global::System.Windows.Forms.Label _Label169;
+        private global::System.Windows.Forms.Label _Label170;
+        private global::System.Windows.Forms.Label _Label25;
+        private global::System.Windows.Forms.Label _Label124;
+        private global::System.Windows.Forms.Panel _Panel93;
+        private global::Sunny.UI.UITextBox _UiTextBox响度标准化动态范围;
+        private global::System.Windows.Forms.Label _Label173;
+        private global::Sunny.UI.UITextBox _UiTextBox响度标准化目标响度;
+        private global::System.Windows.Forms.Panel _Panel92;
+        private global::System.Windows.Forms.Label _Label174;
+        private global::System.Windows.Forms.Label _Label176;
+        private global::System.Windows.Forms.Label _Label177;
+        private global::System.Windows.Forms.Label _Label179;
+        private global::Sunny.UI.UITextBox _UiTextBox响度标准化峰值电平;
+        private global::System.Windows.Forms.Label _Label178;
+        private global::System.Windows.Forms.Panel _Panel45;
+        private global::Sunny.UI.UIComboBox _UiComboBox声道布局;
+        private global::System.Windows.Forms.Label _Label86;
+        private global::System.Windows.Forms.Label _Label91;
+        private global::System.Windows.Forms.Label _Label93;
+        private global::System.Windows.Forms.Label _Label94;
+        private global::System.Windows.Forms.Label _Label135;
+        private global::System.Windows.Forms.Label _Label181;
+        private global::System.Windows.Forms.Panel _Panel47;
+        private global::Sunny.UI.UICheckBox _UiCheckBox保留其他字幕流;
+        private global::System.Windows.Forms.Label _Label184;
+        private global::System.Windows.Forms.TabPage _TabPage视频帧服务器;
+        private global::System.Windows.Forms.Label _Label183;
+        private global::System.Windows.Forms.Label _Label182;
+        private global::System.Windows.Forms.Label _Label185;
+        private global::System.Windows.Forms.Label _Label186;
+        private global::System.Windows.Forms.Panel _Panel48;
+        private global::Sunny.UI.UICheckBox _UiCheckBox使用AviSynth;
+        private global::System.Windows.Forms.Panel _Panel49;
+        private global::Sunny.UI.UIComboBox _UiComboBox选择avs文件;
+        private global::System.Windows.Forms.Label _Label187;
+        private global::System.Windows.Forms.Panel _Panel94;
+        private global::Sunny.UI.UIComboBox _UiComboBox选择vpy文件;
+        private global::System.Windows.Forms.Panel _Panel95;
+        private global::Sunny.UI.UICheckBox _UiCheckBox使用VapourSynth;
+        private global::System.Windows.Forms.Label _Label188;
+        private global::System.Windows.Forms.Label _Label189;
+        private global::System.Windows.Forms.Panel _Panel96;
+        private global::Sunny.UI.UIButton _UiButton烧录字幕;
+        private global::System.Windows.Forms.Label _Label68;
+        private global::System.Windows.Forms.Label _Label143;
+        private global::System.Windows.Forms.Label _Label32;
+        private global::System.Windows.Forms.Panel _Panel97;
+        private global::Sunny.UI.UIButton _UiButton可视化流选择器;
+        private global::System.Windows.Forms.Label _Label107;
+
         internal virtual global::System.Windows.Forms.Label Label161
         {
             get

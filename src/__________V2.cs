@@ -6,6 +6,87 @@ namespace FFmpegFreeUI
 {
     public partial class 界面_常规流程参数_V2 : UserControl
     {
+        private UIComboBox _UiComboBox输出目录;
+        private Panel _Panel74;
+        private Panel _Panel81;
+        private RichTextBox _RichTextBox1;
+        private Label _Label74;
+        private Label _Label17;
+        private Panel _Panel70;
+        private UIButton _UiButton复制即时命令行显示;
+        private Label _Label142;
+        private Label _Label76;
+        private Label _Label95;
+        private UIButton _UiButton读取预设;
+        private UIButton _UiButton保存预设;
+        private Label _Label126;
+        private Label _Label127;
+        private Panel _Panel71;
+        private UICheckBox _UiCheckBox保留访问时间;
+        private UICheckBox _UiCheckBox保留修改时间;
+        private UICheckBox _UiCheckBox保留创建时间;
+        private Label _Label128;
+        private Panel _Panel77;
+        private Label _Label149;
+        private Label _Label129;
+        private Panel _Panel82;
+        private ListView _ListView2;
+        private Panel _Panel84;
+        private RichTextBox _RichTextBox4;
+        private Label _Label158;
+        private Panel _Panel83;
+        private RichTextBox _RichTextBox3;
+        private Label _Label157;
+        private ColumnHeader _ColumnHeader1;
+        private Label _Label159;
+        private UIButton _UiButton刷新预设列表;
+        private Panel _Panel85;
+        private Panel _Panel89;
+        private Label _Label156;
+        private Panel _Panel88;
+        private Label _Label130;
+        private Panel _Panel87;
+        private Label _Label78;
+        private Panel _Panel86;
+        private UITextBox _UiTextBox简易调色亮度;
+        private Label _Label83;
+        private Label _Label79;
+        private Panel _Panel40;
+        private Label _Label81;
+        private Panel _Panel41;
+        private UIComboBox _UiComboBox色彩空间滤镜选择;
+        private Label _Label80;
+        private Label _Label60;
+        private UITextBox _UiTextBox简易调色伽马;
+        private UITextBox _UiTextBox简易调色饱和度;
+        private UITextBox _UiTextBox简易调色对比度;
+        private Label _Label160;
+        private Panel _Panel90;
+        private Label _Label59;
+        private UIComboBox _UiComboBox色调映射算法;
+        private Panel _Panel33;
+        private Label _Label61;
+        private UIComboBox _UiComboBox色彩管理处理方式;
+        private Panel _Panel32;
+        private Label _Label65;
+        private UIComboBox _UiComboBox色彩范围;
+        private Panel _Panel31;
+        private Label _Label64;
+        private UIComboBox _UiComboBox传输特性;
+        private Panel _Panel29;
+        private Label _Label63;
+        private UIComboBox _UiComboBox色域;
+        private Panel _Panel28;
+        private Label _Label62;
+        private UIComboBox _UiComboBox矩阵系数;
+        private UIButton _UiButton打开超分参数窗口;
+        private Label _Label82;
+
+        public 界面_常规流程参数_V2()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Each property below wraps a backing field of the same name with an underscore. The
         /// setter is marked MethodImplOptions.Synchronized, so assigning takes a lock on this
@@ -597,6 +678,27 @@ namespace FFmpegFreeUI
             get { return _Label82; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label82 = value; }
+        }
+
+        private void UiTabControlMenu1_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (UiTabControlMenu1.SelectedTab != TabPage参数总览)
+                return;
+            var lines = new System.Collections.Generic.List<string>();
+            void Read(Control parent)
+            {
+                foreach (Control control in parent.Controls)
+                {
+                    if ((control is UITextBox || control is UIComboBox) && control.Text != "")
+                        lines.Add(control.Name.Substring(control.GetType().Name.Length) + ": " + control.Text);
+                    else if (control is UISwitch uiSwitch && uiSwitch.Active || control is UICheckBox uiCheckBox && uiCheckBox.Checked)
+                        lines.Add(control.Name.Substring(control.GetType().Name.Length));
+                    Read(control);
+                }
+            }
+            foreach (TabPage page in UiTabControlMenu1.TabPages)
+                Read(page);
+            RichTextBox1.Lines = lines.ToArray();
         }
     }
 }
