@@ -56,10 +56,11 @@ namespace Tests
 
             Assert.Equal(new[] { "保留修改时间", "输出目录: D:\\out", "使用自动命名", "响度标准化目标响度: -16" }, panel.RichTextBox1.Lines);
 
+            string overview = panel.RichTextBox1.Text;
             panel.UiTextBox开头文本.Text = "x";
             panel.UiTabControlMenu1.SelectedTab = panel.TabPage解码设置;
 
-            Assert.Equal(new[] { "保留修改时间", "输出目录: D:\\out", "使用自动命名", "响度标准化目标响度: -16" }, panel.RichTextBox1.Lines);
+            Assert.Equal(overview, panel.RichTextBox1.Text);
         }
 
         [Fact]
