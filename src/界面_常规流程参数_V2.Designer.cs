@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace FFmpegFreeUI
 {
@@ -89,18 +88,15 @@ namespace FFmpegFreeUI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(UiTabControlMenu1_SelectedIndexChanged);
-                global::Sunny.UI.UITabControlMenu tabControlMenu = _UiTabControlMenu1;
-                if (tabControlMenu != null)
+                if (_UiTabControlMenu1 != null)
                 {
-                    tabControlMenu.SelectedIndexChanged -= value2;
+                    _UiTabControlMenu1.SelectedIndexChanged -= UiTabControlMenu1_SelectedIndexChanged;
                 }
 
                 _UiTabControlMenu1 = value;
-                tabControlMenu = _UiTabControlMenu1;
-                if (tabControlMenu != null)
+                if (_UiTabControlMenu1 != null)
                 {
-                    tabControlMenu.SelectedIndexChanged += value2;
+                    _UiTabControlMenu1.SelectedIndexChanged += UiTabControlMenu1_SelectedIndexChanged;
                 }
             }
         }
