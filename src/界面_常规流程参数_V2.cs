@@ -87,34 +87,15 @@ namespace FFmpegFreeUI
             InitializeComponent();
         }
 
-        /// <summary>
-        /// Each property below wraps a backing field of the same name with an underscore. The
-        /// setter is marked MethodImplOptions.Synchronized, so assigning takes a lock on this
-        /// control instance for the length of the assignment. The getter is not marked and takes no
-        /// lock, so a read can run while another thread is setting.
-        /// </summary>
         internal virtual UIComboBox UiComboBox输出目录
         {
-            // This read has no synchronisation, so the lock on the setter never orders it against
-            // a concurrent assignment. Windows Forms controls must still only be touched from the
-            // thread that created them.
             get { return _UiComboBox输出目录; }
-            // A Synchronized instance method locks on "this", the same object that lock(this) or
-            // Monitor on this control would use. Any other code that holds a lock on this panel
-            // instance will block this setter until it releases.
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _UiComboBox输出目录 = value; }
         }
 
-        /// <summary>
-        /// The property is virtual, so a derived panel can override the getter or setter. It is
-        /// internal, so only code in this assembly can reach it.
-        /// </summary>
         internal virtual Panel Panel74
         {
-            // Replacing the control through the setter only changes which object the field refers
-            // to. It does not remove the old control from the Controls collection or add the new
-            // one, so layout and display are unaffected unless that is done separately.
             get { return _Panel74; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Panel74 = value; }
@@ -127,10 +108,6 @@ namespace FFmpegFreeUI
             set { _Panel81 = value; }
         }
 
-        /// <summary>
-        /// Like every property here, this returns the field as it stands. It is null until the
-        /// field is first assigned.
-        /// </summary>
         internal virtual RichTextBox RichTextBox1
         {
             get { return _RichTextBox1; }
@@ -159,10 +136,6 @@ namespace FFmpegFreeUI
             set { _Panel70 = value; }
         }
 
-        /// <summary>
-        /// The setter assigns nothing but the field. An event handler attached to the old instance
-        /// stays on it, and the new instance gets no handler through this assignment.
-        /// </summary>
         internal virtual UIButton UiButton复制即时命令行显示
         {
             get { return _UiButton复制即时命令行显示; }
@@ -191,11 +164,6 @@ namespace FFmpegFreeUI
             set { _Label95 = value; }
         }
 
-        /// <summary>
-        /// The preset load and save buttons and the refresh button further down follow the same
-        /// pattern. Swapping one of them through its property changes only the reference held by
-        /// this class.
-        /// </summary>
         internal virtual UIButton UiButton读取预设
         {
             get { return _UiButton读取预设; }
@@ -231,10 +199,6 @@ namespace FFmpegFreeUI
             set { _Panel71 = value; }
         }
 
-        /// <summary>
-        /// The three timestamp checkboxes (access, modify, create) are separate properties, each
-        /// with its own field. Setting one never affects the others.
-        /// </summary>
         internal virtual UICheckBox UiCheckBox保留访问时间
         {
             get { return _UiCheckBox保留访问时间; }
@@ -291,11 +255,6 @@ namespace FFmpegFreeUI
             set { _Panel82 = value; }
         }
 
-        /// <summary>
-        /// Assigning a different ListView here keeps any column headers attached to the old one.
-        /// ColumnHeader1 is held in its own property and field and is not re-parented by this
-        /// setter.
-        /// </summary>
         internal virtual ListView ListView2
         {
             get { return _ListView2; }
@@ -345,10 +304,6 @@ namespace FFmpegFreeUI
             set { _Label157 = value; }
         }
 
-        /// <summary>
-        /// ColumnHeader1 has its own backing field, independent of the ListView property. The two
-        /// references can point at objects that are not connected to each other.
-        /// </summary>
         internal virtual ColumnHeader ColumnHeader1
         {
             get { return _ColumnHeader1; }
@@ -426,11 +381,6 @@ namespace FFmpegFreeUI
             set { _Panel86 = value; }
         }
 
-        /// <summary>
-        /// The simple grading text boxes (brightness, gamma, saturation, contrast) are exposed as
-        /// UITextBox references only. Nothing in these accessors reads, parses or range-checks
-        /// their text.
-        /// </summary>
         internal virtual UITextBox UiTextBox简易调色亮度
         {
             get { return _UiTextBox简易调色亮度; }
@@ -473,11 +423,6 @@ namespace FFmpegFreeUI
             set { _Panel41 = value; }
         }
 
-        /// <summary>
-        /// This combo box, like the tone mapping, handling mode, range, transfer, gamut and matrix
-        /// boxes below, is handed out as a plain reference. Nothing here reads or restricts the
-        /// selected item.
-        /// </summary>
         internal virtual UIComboBox UiComboBox色彩空间滤镜选择
         {
             get { return _UiComboBox色彩空间滤镜选择; }
@@ -541,10 +486,6 @@ namespace FFmpegFreeUI
             set { _Label59 = value; }
         }
 
-        /// <summary>
-        /// The getter returns the stored reference with no copy, so callers act on the live control
-        /// instance.
-        /// </summary>
         internal virtual UIComboBox UiComboBox色调映射算法
         {
             get { return _UiComboBox色调映射算法; }
@@ -657,10 +598,6 @@ namespace FFmpegFreeUI
             set { _UiComboBox矩阵系数 = value; }
         }
 
-        /// <summary>
-        /// This setter uses the same instance lock as all the others on this control. Assignments
-        /// to different properties therefore run one at a time, not in parallel.
-        /// </summary>
         internal virtual UIButton UiButton打开超分参数窗口
         {
             get { return _UiButton打开超分参数窗口; }
@@ -668,11 +605,6 @@ namespace FFmpegFreeUI
             set { _UiButton打开超分参数窗口 = value; }
         }
 
-        /// <summary>
-        /// Last wrapper in the class. A new property added later should use the same shape, with an
-        /// unlocked getter and a Synchronized setter, if it is meant to behave the same way under
-        /// concurrent assignment.
-        /// </summary>
         internal virtual Label Label82
         {
             get { return _Label82; }
